@@ -1,0 +1,6 @@
+using UnityEngine;
+
+namespace Prinetix.SelectionUtility
+{
+    public delegate bool FilterFunction(GameObject go);
+}

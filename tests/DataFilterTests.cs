@@ -19,7 +19,7 @@ namespace Prinetix.SelectionUtility
         [Fact]
         public void NoFilterAndPassThroughAllowAnyObject()
         {
-            var go = new GameObject { name = "Cube" };
+            var go = new GameObject();
             Assert.True(new DataFilter().IsAllowed(go));
             Assert.True(DataFilter.PassThrough.IsAllowed(go));
         }
